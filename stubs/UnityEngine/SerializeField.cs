@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine (not rebuilt: these machines have no Unity). Only what the
+// scripts call, plus the settable fields through which the engine's part (example, tests) drives it.
+using System;
+
+namespace UnityEngine
+{
+    [AttributeUsage(AttributeTargets.Field)]
+    public class SerializeField : Attribute
+    {
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// The singletons are process-wide, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Captures what the engine and the phone print, and puts back the state that a test sets.
+/// </summary>
+public abstract class EngineTest : IDisposable
+{
+    private readonly TextWriter console = Console.Out;
+    private readonly StringWriter output = new StringWriter();
+
+    protected EngineTest()
+    {
+        Console.SetOut(output);
+    }
+
+    protected string TakeOutput()
+    {
+        string text = output.ToString();
+        output.GetStringBuilder().Clear();
+        return text;
+    }
+
+    public void Dispose()
+    {
+        Console.SetOut(console);
+        GameAPI.Instance.setRemoteConfig(new RemoteConfig());
+        GameAPI.Instance.SetCanQuitGame(true);
+        Application.platform = RuntimePlatform.LinuxPlayer;
+        Application.loadedLevelName = string.Empty;
+        SystemInfo.deviceUniqueIdentifier = Environment.MachineName;
+        Input.keyDown = KeyCode.None;
+        PlayerPrefs.DeleteAll();
+    }
+}

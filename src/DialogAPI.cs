@@ -14,6 +14,8 @@ public class DialogAPI : VALDATECSingleton<DialogAPI>
     {
         // This is the same NativeAPI.Init that ShareAPI and GameServiceAPI call.
         NativeAPI.Instance.Init();
+        NativeAPI.Instance.OnDialogComplete += HandleOnDialogComplete;
+        NativeAPI.Instance.OnMessageComplete += HandleOnMessageComplete;
     }
     public void ShowPreloader(string title, string message)
     {

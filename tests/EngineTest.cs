@@ -11,6 +11,9 @@ using Xunit;
 /// </summary>
 public abstract class EngineTest : IDisposable
 {
+    // One of the test devices that DebugAPI lists: on it, the APIs log.
+    protected const string TestDeviceID = "51d637a13a5b8fa9ef4de3bd9e9eb9fdda56296d";
+
     private readonly TextWriter console = Console.Out;
     private readonly StringWriter output = new StringWriter();
 

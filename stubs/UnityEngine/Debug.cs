@@ -4,19 +4,22 @@ using System;
 
 namespace UnityEngine
 {
+    /// <summary>
+    /// Each message prints as one line, without the line break that it may end in.
+    /// </summary>
     public static class Debug
     {
         public static void Log(object message)
         {
-            Console.WriteLine(message);
+            Console.WriteLine(message.ToString().TrimEnd('\n'));
         }
         public static void LogWarning(object message)
         {
-            Console.WriteLine(message);
+            Console.WriteLine(message.ToString().TrimEnd('\n'));
         }
         public static void LogError(object message)
         {
-            Console.WriteLine(message);
+            Console.WriteLine(message.ToString().TrimEnd('\n'));
         }
     }
 }

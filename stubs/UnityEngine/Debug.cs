@@ -15,11 +15,11 @@ namespace UnityEngine
         }
         public static void LogWarning(object message)
         {
-            Console.WriteLine(message.ToString().TrimEnd('\n'));
+            Log(message);
         }
         public static void LogError(object message)
         {
-            Console.WriteLine(message.ToString().TrimEnd('\n'));
+            Log(message);
         }
     }
 }

@@ -8,7 +8,7 @@ public class VALDATECSingleton<T> : MonoBehaviour where T:MonoBehaviour{
     
     public static T Instance{
         get{
-            // Set once any instance is destroyed. From then on Instance returns null instead of
+            // Set when the application quits. From then on Instance returns null instead of
             // creating a new object.
             if(applicationIsQuitting){
                 return null;
@@ -38,7 +38,7 @@ public class VALDATECSingleton<T> : MonoBehaviour where T:MonoBehaviour{
             }
         }
     }
-    public void OnDestroy () {
+    public void OnApplicationQuit () {
         applicationIsQuitting = true;
     }
 }

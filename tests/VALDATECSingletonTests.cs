@@ -8,7 +8,7 @@ public class VALDATECSingletonTests
     }
 
     [Fact]
-    public void InstanceIsOneComponentOnItsOwnObjectUntilDestroyed()
+    public void InstanceIsOneComponentOnItsOwnObjectUntilTheApplicationQuits()
     {
         OwnSingleton first = OwnSingleton.Instance;
 
@@ -17,7 +17,11 @@ public class VALDATECSingletonTests
         Assert.Same(first.gameObject, GameObject.Find("[VALDATEC]" + typeof(OwnSingleton).ToString()));
         Assert.Single(Object.FindObjectsOfType(typeof(OwnSingleton)));
 
-        first.OnDestroy();
+        // A scene change destroys scene objects; the engine's OnDestroy message must not end the singleton.
+        first.gameObject.SendMessage("OnDestroy");
+        Assert.Same(first, OwnSingleton.Instance);
+
+        first.gameObject.SendMessage("OnApplicationQuit");
         Assert.Null(OwnSingleton.Instance);
     }
 }

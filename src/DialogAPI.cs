@@ -34,7 +34,8 @@ public class DialogAPI : VALDATECSingleton<DialogAPI>
         VALDATEC.Native.NativeAPI.Instance.ShowMobileNativeDialog(title,message);
         // The handler only logs the result. Values other than YES and NO get only the closing log
         // line.
-        VALDATEC.Native.NativeAPI.Instance.OnDialogComplete += (result) =>
+        VALDATEC.Native.NativeAPI.Instance.OnDialogComplete -= OnDialogComplete;
+        VALDATEC.Native.NativeAPI.Instance.OnDialogComplete += OnDialogComplete = (result) =>
         {
             switch(result)
             { 
@@ -55,7 +56,8 @@ public class DialogAPI : VALDATECSingleton<DialogAPI>
         DebugAPI.Instance.Log("DialogAPI ShowMobileNativeMessage title:"+title+", message:"+message);
         VALDATEC.Native.NativeAPI.Instance.ShowMobileNativeMessage(title,message);
         // The handler only logs, and nothing is passed back to the caller.
-        VALDATEC.Native.NativeAPI.Instance.OnMessageComplete += ()=>
+        VALDATEC.Native.NativeAPI.Instance.OnMessageComplete -= OnMessageComplete;
+        VALDATEC.Native.NativeAPI.Instance.OnMessageComplete += OnMessageComplete = ()=>
         {
             DebugAPI.Instance.Log("DialogAPI ShowMobileNativeMessage NativeAPI.Instance.OnMessageComplete += () =>");
         };

@@ -149,8 +149,7 @@ public static class PlayerPrefsAPI
     public static bool HasKey(string key)
     {
         string _key = GenerateMD5(key);
-        bool result = PlayerPrefs.HasKey(_key);
-        return result;
+        return PlayerPrefs.HasKey(_key);
     }
 	/// <summary>
 	/// MD5 yields 16 bytes, each written as two uppercase hex digits, so byte 10 becomes "0A" and
